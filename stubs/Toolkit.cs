@@ -5,6 +5,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using ComponentFactory.Krypton.Ribbon;
 
 namespace ComponentFactory.Krypton.Toolkit
 {
@@ -28,6 +29,18 @@ namespace ComponentFactory.Krypton.Toolkit
         {
             base.InsertItem(index, item);
             _added(item);
+        }
+    }
+
+    /// <summary>A window that hands each key pressed in it to its ribbon first, for the key tips.</summary>
+    public class KryptonForm : Form
+    {
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            foreach (Control control in Controls)
+                if (control is KryptonRibbon ribbon && ribbon.ProcessKey(keyData))
+                    return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 
