@@ -60,10 +60,10 @@ namespace ComponentFactory.Krypton.Ribbon
                 return true;
             }
             string typed = _typed + (char)key;
-            var matching = _tips.Where(tip => tip.Text.StartsWith(typed, StringComparison.Ordinal)).ToList();
-            if (matching.Any(tip => tip.Text == typed))
-                matching.First(tip => tip.Text == typed).Act();
-            else if (matching.Count > 0)
+            Action act = _tips.FirstOrDefault(tip => tip.Text == typed).Act;
+            if (act != null)
+                act();
+            else if (_tips.Any(tip => tip.Text.StartsWith(typed, StringComparison.Ordinal)))
                 _typed = typed;
             return true;
         }
@@ -82,6 +82,8 @@ namespace ComponentFactory.Krypton.Ribbon
 
         private void ShowTip(string text, Control host, Point location, Action act)
         {
+            if (string.IsNullOrEmpty(text))
+                return;
             Label label = new Label { Text = text, Size = new Size(24, 16), TextAlign = ContentAlignment.MiddleCenter, BackColor = SystemColors.Info, BorderStyle = BorderStyle.FixedSingle, Location = location };
             host.Controls.Add(label);
             label.BringToFront();
