@@ -32,7 +32,7 @@ namespace KryptonInstaller
 				Assembly me = Assembly.GetExecutingAssembly();
 				FileInfo info = new FileInfo(me.Location);
 
-				Process process=new Process();
+				using Process process=new Process();
 				process.StartInfo.UseShellExecute = false;
 				process.StartInfo.CreateNoWindow = true;   
 				process.StartInfo.FileName = info.DirectoryName + "\\" + filename;
